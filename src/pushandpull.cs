@@ -13,7 +13,7 @@ public class pushandpull : MonoBehaviour
         Vector3 player_location = GameObject.Find("Player").transform.position;
         Vector3 mouse_location = Camera.main.ScreenToWorldPoint(Input.mousePosition);
         // Vector3 to Vector2 drops z, so the camera depth never enters direction.
-        direction = Vector3.Normalize(mouse_location - player_location);
+        direction = ((Vector2)mouse_location - (Vector2)player_location).normalized;
         
         if(Input.GetMouseButton(0))
         {
