@@ -14,7 +14,11 @@ public record struct Vector2(float x, float y)
 }
 
 public record struct Vector3(float x, float y, float z);
-public static class Application { public static int targetFrameRate; }
+
+public static class Application
+{
+    public static int targetFrameRate;
+}
 
 public static class Input
 {
@@ -30,7 +34,10 @@ public class Camera
     public Vector3 ScreenToWorldPoint(Vector3 position) => position with { z = position.z - 10 };
 }
 
-public class Transform { public Vector3 position; }
+public class Transform
+{
+    public Vector3 position;
+}
 
 public class Component
 {
@@ -38,9 +45,18 @@ public class Component
     public T GetComponent<T>() => gameObject.GetComponent<T>();
 }
 
-public class MonoBehaviour : Component { }
-public class BoxCollider2D : Component { }
-public class Rigidbody2D : Component { public Vector2 velocity; }
+public class MonoBehaviour : Component
+{
+}
+
+public class BoxCollider2D : Component
+{
+}
+
+public class Rigidbody2D : Component
+{
+    public Vector2 velocity;
+}
 
 public class GameObject
 {
